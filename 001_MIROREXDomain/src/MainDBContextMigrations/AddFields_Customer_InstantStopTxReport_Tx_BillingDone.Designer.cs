@@ -1,0 +1,28 @@
+namespace MIROREX.Domain.MainDBContextMigrations
+{
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Migrations;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    [GeneratedCode("EntityFramework.Migrations", "6.2.0-61023")]
+    public sealed partial class AddFields_Customer_InstantStopTxReport_Tx_BillingDone : IMigrationMetadata
+    {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(AddFields_Customer_InstantStopTxReport_Tx_BillingDone));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "202203280207328_AddFields_Customer_InstantStopTxReport_Tx_BillingDone"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}

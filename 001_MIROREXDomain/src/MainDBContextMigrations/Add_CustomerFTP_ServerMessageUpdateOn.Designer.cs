@@ -1,0 +1,28 @@
+namespace MIROREX.Domain.MainDBContextMigrations
+{
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Migrations;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    [GeneratedCode("EntityFramework.Migrations", "6.2.0-61023")]
+    public sealed partial class Add_CustomerFTP_ServerMessageUpdateOn : IMigrationMetadata
+    {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(Add_CustomerFTP_ServerMessageUpdateOn));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "201908160852420_Add_CustomerFTP_ServerMessageUpdateOn"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace MIROREX.Domain.MainDBContextMigrations {
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Migrations;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    [GeneratedCode("EntityFramework.Migrations", "6.2.0-61023")]
+    public sealed partial class MachineBoardVersion : IMigrationMetadata {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(MachineBoardVersion));
+        
+        string IMigrationMetadata.Id {
+            get { return "202006160623134_MachineBoardVersion"; }
+        }
+        
+        string IMigrationMetadata.Source {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}

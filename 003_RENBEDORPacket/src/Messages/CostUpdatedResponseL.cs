@@ -1,0 +1,30 @@
+using Newtonsoft.Json;
+using System.ComponentModel.DataAnnotations;
+
+namespace RENBEDOR.Packet.Messages
+{
+    /// <summary>
+    /// Empty response type with a trailing L in its name, so Validate always succeeds.
+    /// </summary>
+    public class CostUpdatedResponseL : IConfirmation
+    {
+        /// <summary>
+        /// The request this response answers. It is null until SetRequest is called.
+        /// </summary>
+        private IRequest _request = null;
+
+        public IRequest GetRequest()
+        {
+            return _request;
+        }
+        public void SetRequest(IRequest request)
+        {
+            _request = request;
+        }
+
+        public bool Validate()
+        {
+            return Validator.TryValidateObject(this, new ValidationContext(this), null, true);
+        }
+    }
+}
