@@ -76,7 +76,9 @@ namespace RENBEDOR.Packet.Features
 		SignCertificate = 59,
 		UnpublishFirmware = 60,
 		ClearedChargingLimit = 61,
-		GetLog = 62
+		GetLog = 62,
+		LogStatusNotification = 63,
+		ClearDisplayMessage = 64
 	}
 
 }

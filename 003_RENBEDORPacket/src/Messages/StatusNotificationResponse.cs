@@ -1,4 +1,3 @@
-using RENBEDOR.Packet.Exceptions;
 using System.ComponentModel.DataAnnotations;
 
 namespace RENBEDOR.Packet.Messages

@@ -1,0 +1,20 @@
+using RENBEDOR.Packet.DataTypes;
+using RENBEDOR.Packet.DataTypes.EnumTypes;
+using RENBEDOR.Packet.Messages;
+using Xunit;
+
+namespace MIROREX.Tests.RENBEDOR.Packet
+{
+    public class ValidationTests
+    {
+        [Fact]
+        public void ValidateNeedsTheRequiredFields()
+        {
+            var request = new AuthorizeRequest { IdToken = new IdTokenType { IdToken = "TAG1", Type = IdTokenEnumType.Central } };
+            Assert.True(request.Validate());
+
+            request.IdToken = null;
+            Assert.False(request.Validate());
+        }
+    }
+}
