@@ -3,7 +3,7 @@ using RENBEDOR.Packet.Features.Core;
 using RENBEDOR.Packet.Messages;
 using Xunit;
 
-namespace MIROREX.Tests.RENBEDOR.Packet
+namespace Tests.RENBEDORPacket
 {
     public class CoreProfileTests
     {

@@ -3,7 +3,7 @@ using RENBEDOR.Packet.Messages;
 using RENBEDOR.Packet.Messages.Basic;
 using Xunit;
 
-namespace MIROREX.Tests.RENBEDOR.Packet
+namespace Tests.RENBEDORPacket
 {
     public class QueueTests
     {

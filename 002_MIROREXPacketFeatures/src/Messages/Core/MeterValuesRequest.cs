@@ -1,0 +1,6 @@
+namespace MIROREX.Packet.Messages.Core
+{
+	public class MeterValuesRequest
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace MIROREX.Packet.Messages.FirmwareManagement
+{
+	public class UpdateFirmwareRequest
+	{
+	}
+}

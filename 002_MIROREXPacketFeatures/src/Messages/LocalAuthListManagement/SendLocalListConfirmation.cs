@@ -1,0 +1,6 @@
+namespace MIROREX.Packet.Messages.LocalAuthListManagement
+{
+	public class SendLocalListConfirmation
+	{
+	}
+}

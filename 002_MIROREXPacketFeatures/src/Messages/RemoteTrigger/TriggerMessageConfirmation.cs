@@ -1,0 +1,6 @@
+namespace MIROREX.Packet.Messages.RemoteTrigger
+{
+	public class TriggerMessageConfirmation
+	{
+	}
+}

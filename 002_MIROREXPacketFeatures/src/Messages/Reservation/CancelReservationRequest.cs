@@ -1,0 +1,6 @@
+namespace MIROREX.Packet.Messages.Reservation
+{
+	public class CancelReservationRequest
+	{
+	}
+}

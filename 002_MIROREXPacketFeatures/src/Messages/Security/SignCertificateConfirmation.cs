@@ -1,0 +1,6 @@
+namespace MIROREX.Packet.Messages.Security
+{
+	public class SignCertificateConfirmation
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace MIROREX.Packet.Messages.SmartCharging
+{
+	public class ClearChargingProfileRequest
+	{
+	}
+}
