@@ -1,5 +1,4 @@
 using MIROREX.Domain.ConnectionFactory;
-using MIROREX.Domain.Context;
 using Microsoft.Data.SqlClient;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Configuration;
