@@ -11,11 +11,10 @@ namespace RENBEDOR.Packet.DataTypes
     public class ChargingProfileCriterionType
     {
         /// <summary>
-        /// Non-nullable, so a purpose is always serialized even when the caller did not mean to
-        /// filter on it.
+        /// Nullable, so no purpose is sent when the caller does not filter on it.
         /// </summary>
         [JsonConverter(typeof(StringEnumConverter))]
-        public ChargingProfilePurposeEnumType ChargingProfilePurpose { get; set; }
+        public ChargingProfilePurposeEnumType? ChargingProfilePurpose { get; set; }
 
         public int? StackLevel { get; set; }
         public List<int> ChargingProfileId { get; set; } 

@@ -30,9 +30,9 @@ namespace RENBEDOR.Packet.DataTypes
         public int? StateOfCharge { get; set; }
 
         /// <summary>
-        /// Carries the same 0 to 100 range as the state-of-charge fields.
+        /// An energy amount, not a percentage, so only negative values are out of range.
         /// </summary>
-        [Range(0, 100)]
+        [Range(0, int.MaxValue)]
         public int? EvEnergyCapacity { get; set; }
 
         [Range(0, 100)]

@@ -56,7 +56,7 @@ namespace RENBEDOR.Packet.DataTypes
         /// <summary>
         /// The property name is serialized as written, because there is no JsonProperty override.
         /// </summary>
-        public int? VvariableMonitoringId { get; set; }
+        public int? VariableMonitoringId { get; set; }
 
         /// <summary>
         /// Nullable enum; null leaves the notification type unset.

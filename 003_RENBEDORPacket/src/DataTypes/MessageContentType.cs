@@ -18,10 +18,10 @@ namespace RENBEDOR.Packet.DataTypes
         public string Language { get; set; }
 
         /// <summary>
-        /// An empty string is allowed, and content is capped at 8 characters.
+        /// An empty string is allowed, and content is capped at 512 characters.
         /// </summary>
         [Required(AllowEmptyStrings = true)]
-        [StringLength(8, MinimumLength = 0)]
+        [StringLength(512, MinimumLength = 0)]
         public string Content { get; set; }
     }
 }

@@ -25,7 +25,7 @@ namespace RENBEDOR.Packet.Messages
         /// Optional. Charging Station is, with this additional information, able to show instructions to the EV Driver.
         /// </summary>
         [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
-        public AuthorizeCertificateStatusEnumType CertificateStatus { get; set; }
+        public AuthorizeCertificateStatusEnumType? CertificateStatus { get; set; }
 
         /// <summary>
         /// Required. signifies whether the idToken is still valid to use

@@ -15,7 +15,7 @@ namespace RENBEDOR.Packet.Messages
         /// <summary>
         /// Optional. The ID of the charging profile to clear.
         /// </summary>
-        public int ChargingProfileId { get; set; }
+        public int? ChargingProfileId { get; set; }
 
         /// <summary>
         /// Optional. Specifies the charging profile to clear.

@@ -21,7 +21,7 @@ namespace RENBEDOR.Packet.Messages
         /// <summary>
         /// Optional. EVSE Identifier.
         /// </summary>
-        public int EvseId { get; set; }
+        public int? EvseId { get; set; }
 
         /// <summary>
         /// Not serialized; the constructor sets it to the ClearedChargingLimit action name.

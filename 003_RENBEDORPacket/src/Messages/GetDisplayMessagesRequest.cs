@@ -7,8 +7,7 @@ using System.ComponentModel.DataAnnotations;
 namespace RENBEDOR.Packet.Messages
 {
     /// <summary>
-    /// Priority and State are non-nullable enums, so they are always serialized. They carry their
-    /// default member even when no filter is meant.
+    /// Priority and State are nullable enums; null means no filter on them.
     /// </summary>
     public class GetDisplayMessagesRequest : IRequest, IValidatable
     {
@@ -30,14 +29,14 @@ namespace RENBEDOR.Packet.Messages
         /// See page 269-270
         /// </summary>
         [JsonConverter(typeof(StringEnumConverter))]
-        public DataTypes.EnumTypes.MessagePriorityEnumType Priority { get; set; }
+        public DataTypes.EnumTypes.MessagePriorityEnumType? Priority { get; set; }
 
         /// <summary>
         /// This CSMS parameter filters messages with the given state.
         /// See page 269-270
         /// </summary>
         [JsonConverter(typeof(StringEnumConverter))]
-        public DataTypes.EnumTypes.MessageStateEnumType State { get; set; }
+        public DataTypes.EnumTypes.MessageStateEnumType? State { get; set; }
 
         /// <summary>
         /// Excluded from the JSON body. The action name travels in the message frame.

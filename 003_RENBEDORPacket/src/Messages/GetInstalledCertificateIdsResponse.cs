@@ -1,6 +1,7 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using RENBEDOR.Packet.DataTypes;
+using System.Collections.Generic;
 
 using System.ComponentModel.DataAnnotations;
 
@@ -24,7 +25,7 @@ namespace RENBEDOR.Packet.Messages
         /// 
         /// See page 278-279
         /// </summary>
-        public CertificateHashDataChainType CertificateHashDataChain { get; set; }
+        public List<CertificateHashDataChainType> CertificateHashDataChain { get; set; }
 
         private IRequest _request = null;
 

@@ -20,12 +20,11 @@ namespace RENBEDOR.Packet.Messages
         public Int32 RequestId { get; set; }
 
         /// <summary>
-        /// Required. 
+        /// Optional; null asks for every criterion.
         /// See page 293
         /// </summary>
-        [Required]
-        [JsonConverter(typeof(StringEnumConverter))]
-        public DataTypes.EnumTypes.MonitoringCriterionEnumType MonitoringCriteria { get; set; }
+        [JsonProperty(ItemConverterType = typeof(StringEnumConverter))]
+        public List<DataTypes.EnumTypes.MonitoringCriterionEnumType> MonitoringCriteria { get; set; }
 
         /// <summary>
         /// 

@@ -71,11 +71,11 @@ namespace RENBEDOR.Packet.Messages
 
         #region Methods
         /// <summary>
-        /// Returns false, even though the message carries transaction data.
+        /// Returns true, because the message carries transaction data.
         /// </summary>
         public bool TransactionRelated()
         {
-            return false;
+            return true;
         }
 
         /// <summary>

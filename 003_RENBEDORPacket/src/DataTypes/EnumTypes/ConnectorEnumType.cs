@@ -3,12 +3,13 @@ namespace RENBEDOR.Packet.DataTypes.EnumTypes
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using System;
+    using System.Runtime.Serialization;
 
     /// <summary Enum: ConnectorEnumType />
     public enum ConnectorEnumType
     {
         /// <summary>
-        /// Members start at 1. Underscored names stand where the hyphenated text in JsonProperty
+        /// Members start at 1. Underscored names stand where the hyphenated text in EnumMember
         /// cannot form a C# identifier.
         /// </summary>
         cCCS1 = 1,
@@ -18,21 +19,21 @@ namespace RENBEDOR.Packet.DataTypes.EnumTypes
         cType1 = 5,
         cType2 = 6,
         /// <summary>
-        /// JsonProperty holds "s309-1P-16A", because an identifier cannot contain '-'.
+        /// EnumMember holds "s309-1P-16A", because an identifier cannot contain '-'.
         /// </summary>
-        [JsonProperty("s309-1P-16A")]
+        [EnumMember(Value = "s309-1P-16A")]
         s309_1P_16A = 7,
-        [JsonProperty("s309-1P-32A")]
+        [EnumMember(Value = "s309-1P-32A")]
         s309_1P_32A = 8,
-        [JsonProperty("s309-3P-16A")]
+        [EnumMember(Value = "s309-3P-16A")]
         s309_3P_16A = 9,
-        [JsonProperty("s309-3P-32A")]
+        [EnumMember(Value = "s309-3P-32A")]
         s309_3P_32A = 10,
         sBS1361 = 11,
         /// <summary>
-        /// JsonProperty holds "sCEE-7-7", the hyphenated form of this member name.
+        /// EnumMember holds "sCEE-7-7", the hyphenated form of this member name.
         /// </summary>
-        [JsonProperty("sCEE-7-7")]
+        [EnumMember(Value = "sCEE-7-7")]
         sCEE_7_7 = 12,
         sType2 = 13,
         sType3 = 14,

@@ -3,16 +3,17 @@ namespace RENBEDOR.Packet.DataTypes.EnumTypes
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using System;
+    using System.Runtime.Serialization;
 
     /// <summary Enum: DataEnumType />
     public enum DataEnumType
     {
         /// <summary Enum: _String />
-        [JsonProperty("string")]
+        [EnumMember(Value = "string")]
         _string = 0,
 
         /// <summary Enum: _Decimal />
-        [JsonProperty("decimal")]
+        [EnumMember(Value = "decimal")]
         _decimal = 1,
         /// <summary>
         /// Starts at 0, so the default value is _string. The leading underscore avoids clashing
