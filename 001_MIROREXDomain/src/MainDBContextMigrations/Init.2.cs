@@ -66,13 +66,13 @@ namespace MIROREX.Domain.MainDBContextMigrations
                     })
                 .PrimaryKey(t => t.ConnectorID);
             
-            // Customer.Id is a caller-supplied string of at most 36 characters, not an identity.
+            // Customer.Id is a caller-supplied string of at most 128 characters, not an identity.
             // Inserts must provide it, and a duplicate fails on the primary key.
             CreateTable(
                 "dbo.Customer",
                 c => new
                     {
-                        Id = c.String(nullable: false, maxLength: 36),
+                        Id = c.String(nullable: false, maxLength: 128),
                         Name = c.String(maxLength: 25),
                         OwnMark = c.Byte(nullable: false),
                         Status = c.Int(nullable: false),

@@ -139,7 +139,7 @@ namespace MIROREX.Domain.MainDBContextMigrations
                         PaymentVersion = c.String(maxLength: 20),
                         UIVersion = c.String(maxLength: 20),
                         FWVersion = c.String(maxLength: 20),
-                        FW_AssignedMachineVersionId = c.String(maxLength: 25),
+                        FW_AssignedMachineVersionId = c.Int(),
                         InstalledMachineVersionId = c.String(maxLength: 25),
                         CustomerId = c.Guid(nullable: false),
                         MachineModelId = c.Int(nullable: false),
@@ -330,7 +330,7 @@ namespace MIROREX.Domain.MainDBContextMigrations
                     {
                         Id = c.Long(nullable: false, identity: true),
                         TransactionId = c.Guid(nullable: false),
-                        MachineId = c.String(nullable: false, maxLength: 36),
+                        MachineId = c.Int(nullable: false),
                         ConnectorId = c.Byte(nullable: false),
                         IdTag = c.Int(nullable: false),
                         StartTime = c.String(maxLength: 25),

@@ -42,7 +42,7 @@ namespace MIROREX.Domain.MainDBContextMigrations
             AddColumn("dbo.TransactionRecord", "SOCStart", c => c.Decimal(nullable: false, precision: 18, scale: 2));
             AddColumn("dbo.TransactionRecord", "StopTransactionReasonId", c => c.Int(nullable: false));
             AddColumn("dbo.TransactionRecord", "IdTag", c => c.String(maxLength: 20));
-            AddColumn("dbo.TransactionRecord", "MachineId", c => c.String(nullable: false, maxLength: 36));
+            AddColumn("dbo.TransactionRecord", "MachineId", c => c.Int(nullable: false));
             AddColumn("dbo.ConnectorStatus", "ChargePointErrorCodeNo", c => c.Int(nullable: false));
             // Both indexes cover chargePointSerialNumber, so they are dropped before its
             // nullability is altered.

@@ -112,7 +112,7 @@ namespace MIROREX.Domain.MainDBContextMigrations
                         Id = c.Int(nullable: false, identity: true),
                         PublishDate = c.DateTime(nullable: false),
                         MachineId = c.Int(nullable: false),
-                        PublishVersionId = c.String(nullable: false, maxLength: 36),
+                        PublishVersionId = c.Int(nullable: false),
                         CreateDate = c.DateTime(),
                     })
                 .PrimaryKey(t => t.Id);

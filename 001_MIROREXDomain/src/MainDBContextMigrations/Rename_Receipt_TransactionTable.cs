@@ -7,17 +7,13 @@ namespace MIROREX.Domain.MainDBContextMigrations
     {
         public override void Up()
         {
-            // Down recreates the old column name at the same 500-character length.
-            AddColumn("dbo.TransactionRecord", "Receipt", c => c.String(maxLength: 500));
-            DropColumn("dbo.TransactionRecord", "Recipt");
+            // Renamed in place, so stored receipts keep their values; Down renames it back.
+            RenameColumn("dbo.TransactionRecord", "Recipt", "Receipt");
         }
         
         public override void Down()
         {
-            AddColumn("dbo.TransactionRecord", "Recipt", c => c.String(maxLength: 500));
-            // Up and Down are mirror images, so each direction leaves exactly one of the two
-            // columns.
-            DropColumn("dbo.TransactionRecord", "Receipt");
+            RenameColumn("dbo.TransactionRecord", "Receipt", "Recipt");
         }
     }
 }

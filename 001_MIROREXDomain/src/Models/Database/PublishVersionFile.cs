@@ -14,7 +14,8 @@ namespace MIROREX.Domain.Models.Database
         public int PublishVersionId { get; set; }
 
         [Required]
-        public Guid UploadFileId { get; set; }
+        [StringLength(36)]
+        public string UploadFileId { get; set; }
 
         /// <summary>
         /// Sets the order of the files within a version; nothing here makes it unique.
