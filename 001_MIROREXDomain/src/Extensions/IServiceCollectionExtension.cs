@@ -62,14 +62,14 @@ namespace MIROREX.Domain.Extensions
             return services;
         }
 
-        public static void AddSqlConnectionFactory<T>(this IServiceCollection services, string conneciotnString) where T : DbContext
+        public static void AddSqlConnectionFactory<T>(this IServiceCollection services, string connectionString) where T : DbContext
         {
             // One factory per context type, shared for the process lifetime; the connection string
             // is fixed when the service is registered.
             services.AddSingleton<ISqlConnectionFactory<T>>(serviceProvider => new SqlConnectionFactory<T>(
                     serviceProvider.GetRequiredService<ILogger<SqlConnectionFactory<T>>>())
             {
-                ConnectionString = conneciotnString
+                ConnectionString = connectionString
             });
 
         }
