@@ -24,7 +24,7 @@ namespace MIROREX.Domain.Models.MainDb
             Comment = string.Empty;
             // 1991-01-01 stands for no heartbeat yet; checks on time since the last heartbeat will
             // treat a new machine as long silent.
-            HeartbeatUpdatedOn = new System.DateTime(1991, 1, 1);
+            HeartbeatUpdatedOn = DefaultSetting.DefaultNullTime;
         }
 
         public string Id { get; set; }

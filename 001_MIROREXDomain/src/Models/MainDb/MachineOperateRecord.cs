@@ -8,8 +8,8 @@ namespace MIROREX.Domain.Models.MainDb
         {
             EvseValue = string.Empty;
             // 1991-01-01 marks not finished and not reported yet, instead of null.
-            FinishedOn = new DateTime(1991, 1, 1);
-            ReportedOn = new DateTime(1991, 1, 1);
+            FinishedOn = DefaultSetting.DefaultNullTime;
+            ReportedOn = DefaultSetting.DefaultNullTime;
         }
 
         public int Id { get; set; }

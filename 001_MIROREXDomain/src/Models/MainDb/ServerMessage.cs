@@ -7,8 +7,8 @@ namespace MIROREX.Domain.Models.MainDb
         public ServerMessage()
         {
             // 1991-01-01 marks no reply received and not updated yet.
-            ReceivedOn = new System.DateTime(1991, 1, 1);
-            UpdatedOn = new System.DateTime(1991, 1, 1);
+            ReceivedOn = DefaultSetting.DefaultNullTime;
+            UpdatedOn = DefaultSetting.DefaultNullTime;
         }
 
         public int Id { get; set; }

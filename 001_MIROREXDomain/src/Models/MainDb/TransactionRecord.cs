@@ -10,15 +10,15 @@ namespace MIROREX.Domain.Models.MainDb
             StopIdTag = string.Empty;
             // Every date field starts at 1991-01-01 instead of null; treat that value as not set,
             // for example a stop time of 1991-01-01 means the session has not stopped.
-            StartTime = new System.DateTime(1991, 1, 1);
-            StopTime = new System.DateTime(1991, 1, 1);
+            StartTime = DefaultSetting.DefaultNullTime;
+            StopTime = DefaultSetting.DefaultNullTime;
             // -1 means the session was not started from a reservation.
             ReservationId = -1;
             BillingDone = false;
-            CreatedOn = new System.DateTime(1991, 1, 1);
-            UpdatedOn = new System.DateTime(1991, 1, 1);
-            StartTransactionReportedOn = new System.DateTime(1991, 1, 1);
-            StopTransactionReportedOn = new System.DateTime(1991, 1, 1);
+            CreatedOn = DefaultSetting.DefaultNullTime;
+            UpdatedOn = DefaultSetting.DefaultNullTime;
+            StartTransactionReportedOn = DefaultSetting.DefaultNullTime;
+            StopTransactionReportedOn = DefaultSetting.DefaultNullTime;
             ErrorMsg = string.Empty;
             StartSoc = string.Empty;
             StopSoc = string.Empty;
