@@ -73,8 +73,7 @@ namespace MIROREX.Packet.Features
 		{
 			// The enum name is the action string, so it must match the names stored by the
 			// constructors.
-			var stringAction = action.ToString();
-			return actions.Contains(stringAction);
+			return actions.Contains(action.ToString());
 		}
 	}
 }
