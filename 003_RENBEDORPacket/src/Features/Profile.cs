@@ -38,12 +38,12 @@ namespace RENBEDOR.Packet.Features
         /// </summary>
         /// <param name="seekType"></param>
         /// <returns>Action</returns>
-        public string GetActionFromConfirmation(System.Type seekType)
+        public string GetActionFromConfirmation(Type seekType)
         {
             // Compares exact types, so subclasses of a confirmation type do not match.
-            Feature action = features.Where(x => x.GetConfirmationType() == seekType).FirstOrDefault();
+            Feature feature = features.Where(x => x.GetConfirmationType() == seekType).FirstOrDefault();
             // An unknown type yields an empty string, not null.
-            return action == null ? String.Empty : action.GetAction();
+            return feature == null ? String.Empty : feature.GetAction();
         }
 
         /// <summary>
@@ -53,9 +53,9 @@ namespace RENBEDOR.Packet.Features
         /// <returns>Action</returns>
         public string GetActionFromRequest(Type seekType)
         {
-            Feature action = GetFeaturebyType(seekType);
+            Feature feature = GetFeaturebyType(seekType);
             // An unknown request type yields an empty string.
-            return action == null ? String.Empty : action.GetAction();
+            return feature == null ? String.Empty : feature.GetAction();
         }
 
         /// <summary>
@@ -99,8 +99,7 @@ namespace RENBEDOR.Packet.Features
         public bool IsExisted(Actions action)
         {
             // Uses the enum member name, so it matches only names added in that exact form.
-            string feature = action.ToString();
-            return actions.Contains(feature);
+            return actions.Contains(action.ToString());
         }
         #endregion
 
