@@ -4,9 +4,9 @@ using System.ComponentModel.DataAnnotations;
 namespace RENBEDOR.Packet.Messages
 {
     /// <summary>
-    /// Empty response type with a trailing L in its name, so Validate always succeeds.
+    /// Empty response type, so Validate always succeeds.
     /// </summary>
-    public class CostUpdatedResponseL : IConfirmation
+    public class CostUpdatedResponse : IConfirmation
     {
         /// <summary>
         /// The request this response answers. It is null until SetRequest is called.
