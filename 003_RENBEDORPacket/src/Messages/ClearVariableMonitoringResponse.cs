@@ -8,7 +8,7 @@ namespace RENBEDOR.Packet.Messages
     {
         /// <summary>
         /// The paired request lives only on this instance so the caller can match the confirmation
-        /// to what it sent.
+        /// to what it sent. It is null until SetRequest is called.
         /// </summary>
         private IRequest _request = null;
 

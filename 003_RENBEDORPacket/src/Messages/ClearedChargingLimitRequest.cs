@@ -21,6 +21,9 @@ namespace RENBEDOR.Packet.Messages
         /// </summary>
         public int? EvseId { get; set; }
 
+        /// <summary>
+        /// Not serialized; the constructor sets it to the ClearedChargingLimit action name.
+        /// </summary>
         [JsonIgnore]
         public string Action { get; set; }
 
@@ -29,6 +32,9 @@ namespace RENBEDOR.Packet.Messages
             Action = Actions.ClearedChargingLimit.ToString();
         }
 
+        /// <summary>
+        /// Always false, so this request is never transaction-related.
+        /// </summary>
         public bool TransactionRelated()
         {
             return false;
