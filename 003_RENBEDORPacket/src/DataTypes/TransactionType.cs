@@ -7,7 +7,9 @@ namespace RENBEDOR.Packet.DataTypes
 
     /// <summary>
     /// Transaction state reported in transaction events. Only TransactionId is required; a null
-    /// optional value means the field is absent.
+    /// optional value means the field is absent. It is only a data shape with no Validate of its
+    /// own, so [Required] on TransactionId is enforced only when something runs validation on it
+    /// directly.
     /// </summary>
     public class TransactionType
     {
